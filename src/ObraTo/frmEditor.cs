@@ -504,27 +504,27 @@ namespace ObraTo
                 {
                     // Finds the first unused number, so with 1.png and 2.png present the temporary
                     // file becomes 3.png.
-                    if (File.Exists(tempPath + "\\" + i.ToString() + ".png") == false)
+                    if (File.Exists(tempPath + Path.DirectorySeparatorChar + i.ToString() + ".png") == false)
                         break;
                     i++;
                 }
-                picImage.Image.Save(tempPath + "\\" + i.ToString() + ".png");
+                picImage.Image.Save(tempPath + Path.DirectorySeparatorChar + i.ToString() + ".png");
                 Functions f = new Functions();
 
                 switch (cboUpload.SelectedIndex)
                 {
                     case 0:
-                        if (f.UploadObraTo(tempPath + "\\" + i.ToString() + ".png"))
+                        if (f.UploadObraTo(tempPath + Path.DirectorySeparatorChar + i.ToString() + ".png"))
                             isUploaded = true;
                         break;
                     case 1:
-                        if (f.UploadFtpServer(tempPath + "\\" + i.ToString() + ".png"))
+                        if (f.UploadFtpServer(tempPath + Path.DirectorySeparatorChar + i.ToString() + ".png"))
                             isUploaded = true;
                         break;
                     case 2:
                         // The && stops after a failed first upload, so the FTP upload is tried
                         // only when the first one succeeded.
-                        if (f.UploadObraTo(tempPath + "\\" + i.ToString() + ".png") && f.UploadFtpServer(tempPath + "\\" + i.ToString() + ".png"))
+                        if (f.UploadObraTo(tempPath + Path.DirectorySeparatorChar + i.ToString() + ".png") && f.UploadFtpServer(tempPath + Path.DirectorySeparatorChar + i.ToString() + ".png"))
                             isUploaded = true;
                         break;
                     default:
@@ -533,7 +533,7 @@ namespace ObraTo
 
                 // The temporary file is deleted whatever the upload result, but only if no
                 // exception was thrown before.
-                File.Delete(tempPath + "\\" + i.ToString() + ".png");
+                File.Delete(tempPath + Path.DirectorySeparatorChar + i.ToString() + ".png");
                 // The form closes only when the box is ticked and the upload reported success.
                 if (chbClose.Checked == true)
                     if (isUploaded == true)

@@ -207,22 +207,22 @@ namespace ObraTo
                 var numbering = 1;
                 var location = Properties.Settings.Default.DefaultStorageLocation;
 
-                while (File.Exists(location + "\\" + numbering + ".png"))
+                while (File.Exists(location + Path.DirectorySeparatorChar + numbering + ".png"))
                     numbering++;
 
                 using (Bitmap bitmap = CaptureWindow(GetForegroundWindow()))
                 {
-                    bitmap.Save(location + "\\" + numbering + ".png", System.Drawing.Imaging.ImageFormat.Png);
+                    bitmap.Save(location + Path.DirectorySeparatorChar + numbering + ".png", System.Drawing.Imaging.ImageFormat.Png);
                 }
 
                 if (Properties.Settings.Default.ShowImage)
-                    Process.Start(location + "\\" + numbering + ".png");
+                    Process.Start(location + Path.DirectorySeparatorChar + numbering + ".png");
 
                 // With editing enabled, the path goes into lastImage before the editor opens, and
                 // the automatic uploads are skipped. Uploads run only on the non-editing branch.
                 if (Properties.Settings.Default.EditBeforeUpload)
                 {
-                    Properties.Settings.Default.lastImage = location + "\\" + numbering + ".png"; ;
+                    Properties.Settings.Default.lastImage = location + Path.DirectorySeparatorChar + numbering + ".png"; ;
 
                     new frmEditor().Show();
                 }
@@ -231,10 +231,10 @@ namespace ObraTo
                     Functions o = new Functions();
 
                     if (Properties.Settings.Default.AutoUploadSS)
-                        o.UploadObraTo(location + "\\" + numbering + ".png");
+                        o.UploadObraTo(location + Path.DirectorySeparatorChar + numbering + ".png");
 
                     if (Properties.Settings.Default.AutoUploadFTP)
-                        o.UploadFtpServer(location + "\\" + numbering + ".png");
+                        o.UploadFtpServer(location + Path.DirectorySeparatorChar + numbering + ".png");
                 }
             }
             catch (Exception e)
@@ -260,7 +260,7 @@ namespace ObraTo
 
 
                 var serverVersion =
-                    "0.0.2.6";
+                    updateClient.DownloadString("http://updates.example/CurrentVersion.txt");
 
                 // Any difference from the product version shows the prompt, including when the
                 // running version is newer.

@@ -114,26 +114,26 @@ namespace ObraTo
 
                         // This picks the first unused number from newFile upward. With 1.png and
                         // 2.png present, the file is 3.png.
-                        while (File.Exists(defaultLoc + "\\" + newFile + ".png"))
+                        while (File.Exists(defaultLoc + Path.DirectorySeparatorChar + newFile + ".png"))
                         {
                             newFile++;
                         }
 
-                        ss.Save(defaultLoc + "\\" + newFile + ".png",
+                        ss.Save(defaultLoc + Path.DirectorySeparatorChar + newFile + ".png",
                             ImageFormat.Png);
                     }
                 }
 
                 if (Properties.Settings.Default.ShowImage)
                 {
-                    Process.Start(defaultLoc + "\\" + newFile + ".png");
+                    Process.Start(defaultLoc + Path.DirectorySeparatorChar + newFile + ".png");
                 }
 
                 if (Properties.Settings.Default.EditBeforeUpload)
                 {
                     // The path is stored before the editor is created and shown.
                     Properties.Settings.Default.lastImage = 
-                        defaultLoc + "\\" + newFile + ".png";
+                        defaultLoc + Path.DirectorySeparatorChar + newFile + ".png";
                     frmEditor editor = new frmEditor();
                     editor.Show();
                 }
@@ -144,12 +144,12 @@ namespace ObraTo
                     // both uploads can run.
                     if (Properties.Settings.Default.AutoUploadSS)
                     {
-                        fn.UploadObraTo(defaultLoc + "\\" + newFile + ".png");
+                        fn.UploadObraTo(defaultLoc + Path.DirectorySeparatorChar + newFile + ".png");
                     }
 
                     if (Properties.Settings.Default.AutoUploadFTP)
                     {
-                        fn.UploadFtpServer(defaultLoc + "\\" + newFile + ".png");
+                        fn.UploadFtpServer(defaultLoc + Path.DirectorySeparatorChar + newFile + ".png");
                     }
                 }
 
