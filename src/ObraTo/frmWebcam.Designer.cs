@@ -49,8 +49,6 @@ namespace ObraTo
             this.btnCapture.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.btnCapture.BackColor = System.Drawing.Color.Transparent;
             this.btnCapture.ColorTable = DevComponents.DotNetBar.eButtonColor.OrangeWithBackground;
-            this.btnCapture.Image = global::ObraTo.Properties.Resources.webcam;
-            this.btnCapture.ImageFixedSize = new System.Drawing.Size(16, 16);
             this.btnCapture.Location = new System.Drawing.Point(12, 262);
             this.btnCapture.Name = "btnCapture";
             this.btnCapture.Size = new System.Drawing.Size(324, 30);

@@ -109,7 +109,7 @@ namespace DevComponents.DotNetBar
     /// <summary>A strip of tabs above the panels; choosing a tab shows the panel attached to its TabItem.</summary>
     public class TabControl : Control, ISupportInitialize
     {
-        private readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ShowItemToolTips = false };
+        private readonly FlowLayoutPanel strip = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 27 };
         private int selectedTabIndex;
 
         public TabControl()
@@ -131,7 +131,7 @@ namespace DevComponents.DotNetBar
             set
             {
                 selectedTabIndex = value;
-                ShowTabs();
+                ShowSelectedTab();
             }
         }
 
@@ -153,22 +153,37 @@ namespace DevComponents.DotNetBar
 
         internal void ShowTabs()
         {
-            strip.Items.Clear();
+            strip.Controls.Clear();
             for (int i = 0; i < Tabs.Count; i++)
             {
                 int index = i;
-                TabItem tab = Tabs[i];
-                ToolStripButton button = new ToolStripButton(tab.Text, tab.Icon?.ToBitmap(), (s, e) => SelectedTabIndex = index)
+                Button button = new Button
                 {
-                    Checked = i == selectedTabIndex,
-                    Font = i == selectedTabIndex && SelectedTabFont != null ? SelectedTabFont : Font
+                    Text = Tabs[i].Text,
+                    Image = Tabs[i].Icon == null ? null : new Icon(Tabs[i].Icon, 16, 16).ToBitmap(),
+                    TextImageRelation = TextImageRelation.ImageBeforeText,
+                    AutoSize = true,
+                    Margin = new Padding(0)
                 };
-                strip.Items.Add(button);
-                if (tab.AttachedControl != null)
+                button.Click += (s, e) => SelectedTabIndex = index;
+                strip.Controls.Add(button);
+            }
+            ShowSelectedTab();
+        }
+
+        private void ShowSelectedTab()
+        {
+            for (int i = 0; i < Tabs.Count; i++)
+            {
+                bool selected = i == selectedTabIndex;
+                if (i < strip.Controls.Count)
+                    strip.Controls[i].Font = selected && SelectedTabFont != null ? SelectedTabFont : Font;
+                Control panel = Tabs[i].AttachedControl;
+                if (panel != null)
                 {
-                    tab.AttachedControl.Visible = i == selectedTabIndex;
-                    if (i == selectedTabIndex)
-                        tab.AttachedControl.BringToFront();
+                    panel.Visible = selected;
+                    if (selected)
+                        panel.BringToFront();
                 }
             }
         }
