@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -12,6 +13,37 @@ namespace ObraTo.Tests
     /// <summary>Drives the program's windows as a user would, on the test's thread.</summary>
     internal static class Ui
     {
+        /// <summary>
+        /// Puts the settings back as a user who has run the program once and changed nothing, with
+        /// a new storage folder (no trailing separator), and returns that folder.
+        /// </summary>
+        public static string Reset()
+        {
+            // The program's message loop runs its windows' events on their own thread.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Properties.Settings.Default.Reset();
+            Properties.Settings.Default.firstTime = false;
+            string folder = Path.Combine(Path.GetTempPath(), "obrato-store-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            Properties.Settings.Default.DefaultStorageLocation = folder;
+            return folder;
+        }
+
+        /// <summary>Types the FTP server's address, user, password and folder in Settings and saves them.</summary>
+        public static void SaveFtpSettings(Servers servers)
+        {
+            using (frmSettings settings = new frmSettings())
+            {
+                settings.Show();
+                Find<Control>(settings, "txtFTPServer").Text = servers.FtpAddress;
+                Find<Control>(settings, "txtFTPUsername").Text = Servers.FtpUser;
+                Find<Control>(settings, "txtFTPPassword").Text = Servers.FtpPassword;
+                Find<Control>(settings, "txtFTPDirectory").Text = "/";
+                Answering(DialogResult.OK, Find<Button>(settings, "btnSaveFTP").PerformClick);
+                settings.Close();
+            }
+        }
+
         /// <summary>Pumps the message loop until the condition holds; false when time runs out.</summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 15000)
         {

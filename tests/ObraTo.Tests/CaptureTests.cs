@@ -1,0 +1,68 @@
+using System.Drawing;
+using System.Linq;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ObraTo.Tests
+{
+    public class CaptureTests
+    {
+        [Fact]
+        public void RegionsAndTheFullScreenAreSavedInsideTheStorageFolder()
+        {
+            string folder = Ui.Reset();
+
+            Drag(new Point(10, 20), new Point(110, 70));
+            Drag(new Point(300, 200), new Point(240, 170));
+            Drag(new Point(50, 50), new Point(50, 50));
+            using (frmOverlay overlay = Show())
+            {
+                Ui.Raise(overlay, "OnKeyDown", new KeyEventArgs(Keys.F1));
+                Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
+            }
+
+            Assert.Equal(new[] { "1.png", "2.png", "3.png" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Equal(new Size(100, 50), Image.FromFile(Path.Combine(folder, "1.png")).Size);
+            Assert.Equal(new Size(60, 30), Image.FromFile(Path.Combine(folder, "2.png")).Size);
+            Assert.Equal(Screen.PrimaryScreen.Bounds.Size, Image.FromFile(Path.Combine(folder, "3.png")).Size);
+            Assert.False(Properties.Settings.Default.OverlayOpen);
+        }
+
+        [Fact]
+        public void ACaptureIsUploadedToTheImageHostAndTheFtpServer()
+        {
+            string folder = Ui.Reset();
+            Servers servers = Servers.Instance;
+            Ui.SaveFtpSettings(servers);
+            Properties.Settings.Default.AutoUploadSS = true;
+            Properties.Settings.Default.AutoUploadFTP = true;
+
+            Drag(new Point(10, 10), new Point(50, 40));
+
+            byte[] saved = File.ReadAllBytes(Path.Combine(folder, "1.png"));
+            Assert.Equal(saved, servers.LastUpload());
+            Assert.Equal(saved, File.ReadAllBytes(Path.Combine(servers.FtpFolder, "1.png")));
+        }
+
+        private static frmOverlay Show()
+        {
+            frmOverlay overlay = new frmOverlay();
+            overlay.Show();
+            Assert.True(Ui.WaitFor(() => overlay.Visible));
+            return overlay;
+        }
+
+        /// <summary>Drags over the overlay as a user does; the overlay saves and closes.</summary>
+        private static void Drag(Point from, Point to)
+        {
+            using (frmOverlay overlay = Show())
+            {
+                Ui.Raise(overlay, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
+                Ui.Raise(overlay, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
+                Ui.Raise(overlay, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+                Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
+            }
+        }
+    }
+}
