@@ -11,9 +11,9 @@ dotnet build ObraTo.slnx -nologo -v q
 case "${1:-}" in
 test)
     if [ -n "${DISPLAY:-}" ]; then
-        dotnet test tests/ObraTo.Tests --no-build
+        timeout 900 dotnet test tests/ObraTo.Tests --no-build
     else
-        xvfb-run -a -s "-screen 0 1280x800x24" dotnet test tests/ObraTo.Tests --no-build
+        xvfb-run -a -s "-screen 0 1280x800x24" timeout 900 dotnet test tests/ObraTo.Tests --no-build
     fi
     ;;
 start)

@@ -45,15 +45,15 @@ namespace ObraTo
         }
 
         /// <summary>
-        /// Starts the downloaded file and closes the updater; a failed download is shown instead.
+        /// Starts the downloaded file, or shows why the download failed, and closes the updater.
         /// </summary>
         private void wc_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled)
+                return;
+
             try
             {
-                if (e.Cancelled)
-                    return;
-
                 if (e.Error != null)
                 {
                     MessageBoxEx.Show(e.Error.Message, "ObraTo", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -63,12 +63,12 @@ namespace ObraTo
                     pgbDownload.Value = 100;
                     Process.Start(setupFile);
                 }
-                Close();
             }
             catch (Exception ex)
             {
                 MessageBoxEx.Show(ex.Message, "ObraTo", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            Close();
         }
 
         private void frmUpdater_FormClosing(object sender, FormClosingEventArgs e)

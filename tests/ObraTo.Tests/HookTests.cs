@@ -5,6 +5,7 @@ using Xunit;
 
 namespace ObraTo.Tests
 {
+    [Collection("ObraTo")]
     public class HookTests
     {
         [Fact]

@@ -9,6 +9,7 @@ using Xunit;
 
 namespace ObraTo.Tests
 {
+    [Collection("ObraTo")]
     public class MainWindowTests
     {
         [Fact]

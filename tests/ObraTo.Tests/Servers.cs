@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using Xunit;
 
 namespace ObraTo.Tests
 {
@@ -12,7 +13,7 @@ namespace ObraTo.Tests
     /// The stand-in web server (image host and update server), reached as the HTTP proxy as the
     /// program reaches it through http_proxy, and Debian's FTP server, both on 127.0.0.1.
     /// </summary>
-    internal sealed class Servers
+    internal sealed class Servers : IDisposable
     {
         public const string FtpUser = "tester";
         public const string FtpPassword = "secret";
@@ -33,10 +34,17 @@ namespace ObraTo.Tests
             web = Start("/usr/bin/python3", Path.Combine(stubs, "stubs", "webhost", "webhost.py") + " " + WebFolder + " " + WebPort, WebPort);
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", WebPort);
             StartFtp();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { StopFtp(); web.Kill(); };
         }
 
         public static Servers Instance => instance.Value;
+
+        public static bool Started => instance.IsValueCreated;
+
+        public void Dispose()
+        {
+            StopFtp();
+            web.Kill();
+        }
 
         public string WebFolder { get; }
         public string FtpFolder { get; }
@@ -64,8 +72,10 @@ namespace ObraTo.Tests
 
         private static Process Start(string program, string arguments, int port)
         {
-            Process process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardError = true });
+            Process process = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            process.OutputDataReceived += (s, e) => { };
             process.ErrorDataReceived += (s, e) => { };
+            process.BeginOutputReadLine();
             process.BeginErrorReadLine();
             for (int i = 0; i < 100; i++)
             {
@@ -89,6 +99,23 @@ namespace ObraTo.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+    }
+}
+
+namespace ObraTo.Tests
+{
+    /// <summary>All tests share one run of the servers, stopped when the last test is done.</summary>
+    [CollectionDefinition("ObraTo")]
+    public class ObraToCollection : ICollectionFixture<ObraToCollection.ServersStop>
+    {
+        public sealed class ServersStop : IDisposable
+        {
+            public void Dispose()
+            {
+                if (Servers.Started)
+                    Servers.Instance.Dispose();
+            }
         }
     }
 }

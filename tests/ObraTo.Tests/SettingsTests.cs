@@ -6,6 +6,7 @@ using Xunit;
 
 namespace ObraTo.Tests
 {
+    [Collection("ObraTo")]
     public class SettingsTests
     {
         [Fact]

@@ -6,8 +6,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-
 namespace ObraTo.Tests
 {
     /// <summary>Drives the program's windows as a user would, on the test's thread.</summary>

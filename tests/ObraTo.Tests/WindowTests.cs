@@ -7,6 +7,7 @@ using Xunit;
 
 namespace ObraTo.Tests
 {
+    [Collection("ObraTo")]
     public class WindowTests
     {
         [Fact]
@@ -42,8 +43,7 @@ namespace ObraTo.Tests
                 Ui.Answering(DialogResult.OK, () =>
                 {
                     updater.Show();
-                    Assert.True(Ui.WaitFor(() => File.Exists(downloaded) && new FileInfo(downloaded).Length == setup.Length));
-                    updater.Close();
+                    Assert.True(Ui.WaitFor(() => updater.IsDisposed));
                 });
             }
             Assert.Equal(setup, File.ReadAllBytes(downloaded));
