@@ -27,7 +27,7 @@ start)
     mkdir -p "$HOME/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run"
     pids=()
     trap 'kill "${pids[@]}" 2>/dev/null' EXIT
-    python3 stubs/webhost/webhost.py "$stubs/web" 8765 & pids+=($!)
+    /usr/bin/python3 stubs/webhost/webhost.py "$stubs/web" 8765 & pids+=($!)
     /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -w -d "$stubs/ftp" -u obrato -P obrato 2>/dev/null & pids+=($!)
     if [ -z "${DISPLAY:-}" ]; then
         Xvfb :42 -screen 0 1280x800x24 & pids+=($!)
@@ -35,7 +35,9 @@ start)
         sleep 1
         trayer --edge top --align right --widthtype request --height 24 & pids+=($!)
     fi
-    http_proxy=http://127.0.0.1:8765 mono src/ObraTo/bin/Debug/net48/ObraTo.exe
+    http_proxy=http://127.0.0.1:8765 mono src/ObraTo/bin/Debug/net48/ObraTo.exe || true
+    # A new theme restarts the program as a new process: the stand-ins stay while one runs.
+    while pgrep -f ObraTo/bin/Debug/net48/ObraTo.exe >/dev/null; do sleep 2; done
     ;;
 *)
     echo "usage: $0 test|start" >&2
