@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds ObraTo with its stand-ins, then runs the tests or starts the program.
-#   ./obrato.sh test    build everything and run the tests (under Xvfb when there is no display)
+#   ./obrato.sh test    build everything and run the tests (under Xvfb)
 #   ./obrato.sh start   build, start the stand-in servers on 127.0.0.1 and run the program
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -10,11 +10,8 @@ dotnet build ObraTo.slnx -nologo -v q
 
 case "${1:-}" in
 test)
-    if [ -n "${DISPLAY:-}" ]; then
-        timeout 900 dotnet test tests/ObraTo.Tests --no-build
-    else
-        xvfb-run -a -s "-screen 0 1280x800x24" timeout 900 dotnet test tests/ObraTo.Tests --no-build
-    fi
+    # The tests open their windows on a display of their own, with no tray or window manager.
+    xvfb-run -a -s "-screen 0 1280x800x24" timeout 900 dotnet test tests/ObraTo.Tests --no-build
     ;;
 start)
     # The stand-ins keep their files here: web/ is what the image host and update server serve
