@@ -18,10 +18,11 @@ namespace ObraTo.Tests
             Drag(new Point(300, 200), new Point(240, 170));
             Drag(new Point(50, 50), new Point(50, 50));
             using (frmOverlay overlay = Show())
-            {
-                Ui.Raise(overlay, "OnKeyDown", new KeyEventArgs(Keys.F1));
-                Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
-            }
+                Assert.Empty(Ui.Answering(DialogResult.OK, () =>
+                {
+                    Ui.Raise(overlay, "OnKeyDown", new KeyEventArgs(Keys.F1));
+                    Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
+                }));
 
             Assert.Equal(new[] { "1.png", "2.png", "3.png" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
             Assert.Equal(new Size(100, 50), Image.FromFile(Path.Combine(folder, "1.png")).Size);
@@ -58,12 +59,13 @@ namespace ObraTo.Tests
         private static void Drag(Point from, Point to)
         {
             using (frmOverlay overlay = Show())
-            {
-                Ui.Raise(overlay, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
-                Ui.Raise(overlay, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
-                Ui.Raise(overlay, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
-                Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
-            }
+                Assert.Empty(Ui.Answering(DialogResult.OK, () =>
+                {
+                    Ui.Raise(overlay, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
+                    Ui.Raise(overlay, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
+                    Ui.Raise(overlay, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+                    Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
+                }));
         }
     }
 }

@@ -70,7 +70,7 @@ namespace ObraTo.Tests
         private static void Press(frmMain main, Keys key)
         {
             Hook.globalKeyboardHook gh = (Hook.globalKeyboardHook)typeof(frmMain).GetField("gh", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-            HookTests.Send(gh, key, 0x100);
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => HookTests.Send(gh, key, 0x100)));
         }
 
         [Fact]
@@ -85,7 +85,7 @@ namespace ObraTo.Tests
             {
                 main.Show();
                 DataObject data = new DataObject(DataFormats.FileDrop, new[] { file });
-                Ui.Raise(main, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Raise(main, "OnDragDrop", new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy))));
             }
             Assert.Equal(File.ReadAllBytes(file), servers.LastUpload());
         }

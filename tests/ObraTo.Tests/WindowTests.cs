@@ -20,7 +20,7 @@ namespace ObraTo.Tests
                 webcam.Show();
                 Assert.True(Properties.Settings.Default.WebcamOpen);
                 Button capture = Ui.Find<Button>(webcam, "btnCapture");
-                Assert.True(Ui.WaitFor(() => { capture.PerformClick(); return File.Exists(file); }));
+                Assert.Empty(Ui.Answering(DialogResult.OK, () => Assert.True(Ui.WaitFor(() => { capture.PerformClick(); return File.Exists(file); }))));
                 webcam.Close();
             }
             Assert.Equal(new Size(AForge.Video.DirectShow.VideoCaptureDevice.FrameWidth, AForge.Video.DirectShow.VideoCaptureDevice.FrameHeight), Image.FromFile(file).Size);
