@@ -31,13 +31,11 @@ namespace AForge.Video.DirectShow
 
     public class FilterInfo
     {
-        public FilterInfo(string name, string monikerString)
+        public FilterInfo(string monikerString)
         {
-            Name = name;
             MonikerString = monikerString;
         }
 
-        public string Name { get; }
         public string MonikerString { get; }
     }
 
@@ -46,7 +44,7 @@ namespace AForge.Video.DirectShow
         public FilterInfoCollection(Guid category)
         {
             if (category == FilterCategory.VideoInputDevice)
-                Add(new FilterInfo("Stand-in camera", "stand-in:camera:0"));
+                Add(new FilterInfo("stand-in:camera:0"));
         }
     }
 
@@ -57,26 +55,19 @@ namespace AForge.Video.DirectShow
         private readonly ManualResetEvent stopEvent = new ManualResetEvent(false);
         private Thread thread;
 
+        private readonly string source;
+
         public VideoCaptureDevice(string deviceMoniker)
         {
-            Source = deviceMoniker;
+            source = deviceMoniker;
         }
 
         public event AForge.Video.NewFrameEventHandler NewFrame;
 
-        public string Source { get; }
-
-        public bool IsRunning
-        {
-            get { return thread != null && thread.IsAlive; }
-        }
-
         public void Start()
         {
-            if (IsRunning)
-                return;
             stopEvent.Reset();
-            thread = new Thread(WorkerThread) { IsBackground = true, Name = Source };
+            thread = new Thread(WorkerThread) { IsBackground = true, Name = source };
             thread.Start();
         }
 
