@@ -31,6 +31,8 @@ start)
         export DISPLAY=:42
         sleep 1
         trayer --edge top --align right --widthtype request --height 24 & pids+=($!)
+        # The overlay's tint and "Hide form on execution" use window opacity, which needs a compositor.
+        xcompmgr & pids+=($!)
     fi
     http_proxy=http://127.0.0.1:8765 mono src/ObraTo/bin/Debug/net48/ObraTo.exe || true
     # A new theme restarts the program as a new process: the stand-ins stay while one runs.

@@ -57,6 +57,18 @@ namespace ObraTo
         #endregion
 
         /// <summary>
+        /// Opens a file or link with the desktop's program. Mono's shell execute finds xdg-open
+        /// but never runs it, so on Unix xdg-open is run with it.
+        /// </summary>
+        public static void Open(string fileOrLink)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + fileOrLink + "\"") { UseShellExecute = false });
+            else
+                Process.Start(fileOrLink);
+        }
+
+        /// <summary>
         /// Sends the image to the image host, which answers with the image's link.
         /// </summary>
         public bool UploadObraTo(string file)
@@ -69,7 +81,7 @@ namespace ObraTo
                     string link = Encoding.UTF8.GetString(wc.UploadData("http://images.example/upload", File.ReadAllBytes(file))).Trim();
 
                     if (Properties.Settings.Default.OpenSSLink)
-                        Process.Start(link);
+                        Open(link);
                 }
                 return true;
             }
@@ -104,7 +116,7 @@ namespace ObraTo
                 ((FtpWebResponse)ftpRequest.GetResponse()).Close();
 
                 if (Properties.Settings.Default.OpenFTPLink)
-                    Process.Start(link);
+                    Open(link);
                 return true;
             }
             catch (Exception ex)

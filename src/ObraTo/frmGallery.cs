@@ -92,7 +92,7 @@ namespace ObraTo
         {
             try
             {
-                Process.Start(((PictureBox)sender).ImageLocation);
+                Functions.Open(((PictureBox)sender).ImageLocation);
             }
             catch (Exception ex)
             {
@@ -148,7 +148,7 @@ namespace ObraTo
             {
                 if (sender is ToolStripItem toolStripItem && toolStripItem.Owner is ContextMenuStrip contextMenuStrip)
                 {
-                    Process.Start(((PictureBox)contextMenuStrip.SourceControl).ImageLocation);
+                    Functions.Open(((PictureBox)contextMenuStrip.SourceControl).ImageLocation);
                 }
             }
             catch (Exception ex)

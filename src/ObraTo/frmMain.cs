@@ -24,6 +24,10 @@ namespace ObraTo
         public frmMain()
         {
             InitializeComponent();
+            // Mono raises Load while it makes a shown form's window; a window made anew there
+            // (ShowInTaskbar in LoadSettings) leaves the first one on the screen. Made before
+            // Show, the window is there when Load runs, as on Windows.
+            CreateHandle();
         }
 
         /// <summary>
@@ -216,7 +220,7 @@ namespace ObraTo
                 }
 
                 if (Properties.Settings.Default.ShowImage)
-                    Process.Start(location + Path.DirectorySeparatorChar + numbering + ".png");
+                    Functions.Open(location + Path.DirectorySeparatorChar + numbering + ".png");
 
                 // With editing enabled, the path goes into lastImage before the editor opens, and
                 // the automatic uploads are skipped. Uploads run only on the non-editing branch.
@@ -243,8 +247,15 @@ namespace ObraTo
             }
         }
 
+        private bool loaded;
+
         private void frmMain_Load(object sender, EventArgs e)
         {
+            // Windows raises Load once; Mono raises it again each time ShowInTaskbar makes the
+            // window anew, which would hide it again and hook the keys twice.
+            if (loaded)
+                return;
+            loaded = true;
             LoadSettings();
             CheckVersion();
         }

@@ -104,6 +104,14 @@ namespace ObraTo
         {
             try
             {
+                // Under X the hidden overlay leaves the screen, and the windows beneath it are
+                // redrawn, only after the pending window events have run.
+                for (int wait = 0; wait < 25; wait++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(10);
+                }
+
                 using (Bitmap ss = new Bitmap(width, 
                     height, PixelFormat.Format32bppArgb))
                 {
@@ -126,7 +134,7 @@ namespace ObraTo
 
                 if (Properties.Settings.Default.ShowImage)
                 {
-                    Process.Start(defaultLoc + Path.DirectorySeparatorChar + newFile + ".png");
+                    Functions.Open(defaultLoc + Path.DirectorySeparatorChar + newFile + ".png");
                 }
 
                 if (Properties.Settings.Default.EditBeforeUpload)

@@ -397,7 +397,8 @@ namespace ObraTo
                                 Properties.Settings.Default.Save();
 
                                 Application.Restart();
-                                break;
+                                // Windows ends this process in Restart; Mono leaves it running.
+                                Environment.Exit(0);
                             }
                             catch
                             {

@@ -89,7 +89,7 @@ namespace ObraTo
                 picWebcam.Image.Save(file, ImageFormat.Png);
 
                 if (Properties.Settings.Default.ShowImage)
-                    Process.Start(file);
+                    Functions.Open(file);
 
                 if (Properties.Settings.Default.EditBeforeUpload)
                 {

@@ -14,37 +14,57 @@ namespace ObraTo.Tests
         {
             string folder = Ui.Reset();
 
-            Drag(new Point(10, 20), new Point(110, 70));
-            Drag(new Point(300, 200), new Point(240, 170));
-            Drag(new Point(50, 50), new Point(50, 50));
-            using (frmOverlay overlay = Show())
-                Assert.Empty(Ui.Answering(DialogResult.OK, () =>
-                {
-                    Ui.Raise(overlay, "OnKeyDown", new KeyEventArgs(Keys.F1));
-                    Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
-                }));
+            // A window of one known colour covers the screen beneath the overlay.
+            using (Form beneath = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Bounds = Screen.PrimaryScreen.Bounds, BackColor = Color.Red })
+            {
+                beneath.Show();
+                Drag(new Point(10, 20), new Point(110, 70));
+                Drag(new Point(300, 200), new Point(240, 170));
+                Drag(new Point(50, 50), new Point(50, 50));
+                using (frmOverlay overlay = Show())
+                    Assert.Empty(Ui.Answering(DialogResult.OK, () =>
+                    {
+                        Ui.Raise(overlay, "OnKeyDown", new KeyEventArgs(Keys.F1));
+                        Assert.True(Ui.WaitFor(() => overlay.IsDisposed));
+                    }));
+            }
 
             Assert.Equal(new[] { "1.png", "2.png", "3.png" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n));
-            Assert.Equal(new Size(100, 50), Image.FromFile(Path.Combine(folder, "1.png")).Size);
-            Assert.Equal(new Size(60, 30), Image.FromFile(Path.Combine(folder, "2.png")).Size);
-            Assert.Equal(Screen.PrimaryScreen.Bounds.Size, Image.FromFile(Path.Combine(folder, "3.png")).Size);
+            AssertRed(Path.Combine(folder, "1.png"), new Size(100, 50));
+            AssertRed(Path.Combine(folder, "2.png"), new Size(60, 30));
+            AssertRed(Path.Combine(folder, "3.png"), Screen.PrimaryScreen.Bounds.Size);
             Assert.False(Properties.Settings.Default.OverlayOpen);
         }
 
         [Fact]
-        public void ACaptureIsUploadedToTheImageHostAndTheFtpServer()
+        public void ACaptureIsShownAndUploadedToTheImageHostAndTheFtpServer()
         {
             string folder = Ui.Reset();
             Servers servers = Servers.Instance;
             Ui.SaveFtpSettings(servers);
+            string opened = Ui.RecordOpened();
+            Properties.Settings.Default.ShowImage = true;
             Properties.Settings.Default.AutoUploadSS = true;
             Properties.Settings.Default.AutoUploadFTP = true;
 
             Drag(new Point(10, 10), new Point(50, 40));
 
+            Assert.Equal(new[] { Path.Combine(folder, "1.png") }, Ui.Opened(opened, 1));
             byte[] saved = File.ReadAllBytes(Path.Combine(folder, "1.png"));
             Assert.Equal(saved, servers.LastUpload());
             Assert.Equal(saved, File.ReadAllBytes(Path.Combine(servers.FtpFolder, "1.png")));
+        }
+
+        /// <summary>The saved picture has the size and, in every tenth pixel each way, the red of the window beneath.</summary>
+        private static void AssertRed(string file, Size size)
+        {
+            using (Bitmap picture = new Bitmap(file))
+            {
+                Assert.Equal(size, picture.Size);
+                for (int x = 0; x < size.Width; x += 10)
+                    for (int y = 0; y < size.Height; y += 10)
+                        Assert.Equal(Color.Red.ToArgb(), picture.GetPixel(x, y).ToArgb());
+            }
         }
 
         private static frmOverlay Show()

@@ -9,17 +9,21 @@ namespace ObraTo.Tests
     public class EditorTests
     {
         [Fact]
-        public void UploadToBothPutsTheImageInBothPlacesAndClosesTheEditor()
+        public void UploadToBothPutsTheImageInBothPlacesOpensTheLinksAndClosesTheEditor()
         {
             Servers servers = Servers.Instance;
             using (frmEditor editor = Open(servers))
             {
+                string opened = Ui.RecordOpened();
+                Properties.Settings.Default.OpenSSLink = true;
+                Properties.Settings.Default.OpenFTPLink = true;
                 Find<ComboBox>(editor, "cboUpload").SelectedIndex = 2;
                 Find<CheckBox>(editor, "chbClose").Checked = true;
 
                 Assert.Empty(Ui.Answering(DialogResult.OK, Find<Button>(editor, "btnUpload").PerformClick));
 
                 Assert.True(editor.IsDisposed);
+                Assert.Equal(new[] { "http://images.example/uploads/" + Directory.GetFiles(Path.Combine(servers.WebFolder, "uploads")).Length + ".png", "ftp://" + servers.FtpAddress + "///2.png" }, Ui.Opened(opened, 2));
                 byte[] uploaded = servers.LastUpload();
                 Assert.Equal(uploaded, File.ReadAllBytes(Path.Combine(servers.FtpFolder, "2.png")));
                 Assert.Equal(new Size(40, 30), Image.FromStream(new MemoryStream(uploaded)).Size);

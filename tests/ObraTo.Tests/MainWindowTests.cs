@@ -38,6 +38,25 @@ namespace ObraTo.Tests
         }
 
         [Fact]
+        public void StartedHiddenTheTrayShowsTheWindowOpaque()
+        {
+            Ui.Reset();
+            Properties.Settings.Default.startHide = true;
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                Assert.Equal(0, main.Opacity);
+                Assert.False(main.ShowInTaskbar);
+
+                ((ToolStripMenuItem)typeof(frmMain).GetField("showToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).PerformClick();
+
+                Assert.True(main.Visible);
+                Assert.Equal(1, main.Opacity);
+                Assert.True(main.ShowInTaskbar);
+            }
+        }
+
+        [Fact]
         public void TheRegionHotkeyChosenInSettingsOpensTheOverlay()
         {
             Ui.Reset();

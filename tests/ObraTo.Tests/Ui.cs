@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace ObraTo.Tests
 {
@@ -40,6 +41,27 @@ namespace ObraTo.Tests
                 Answering(DialogResult.OK, Find<Button>(settings, "btnSaveFTP").PerformClick);
                 settings.Close();
             }
+        }
+
+        /// <summary>
+        /// Puts a recording xdg-open first on PATH; returns the file where it writes each file or
+        /// link that it is asked to open, a line each.
+        /// </summary>
+        public static string RecordOpened()
+        {
+            string bin = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "obrato-open-" + Guid.NewGuid().ToString("N"))).FullName;
+            string record = Path.Combine(bin, "opened.txt");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + record + "'\n");
+            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+            return record;
+        }
+
+        /// <summary>What the recording xdg-open was asked to open, once it has been asked count times.</summary>
+        public static string[] Opened(string record, int count)
+        {
+            Assert.True(WaitFor(() => File.Exists(record) && File.ReadAllLines(record).Length >= count));
+            return File.ReadAllLines(record);
         }
 
         /// <summary>Pumps the message loop until the condition holds; false when time runs out.</summary>
