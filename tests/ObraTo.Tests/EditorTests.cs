@@ -52,6 +52,44 @@ namespace ObraTo.Tests
             }
         }
 
+        [Fact]
+        public void TheToolsDrawCropAndResizeAndResetBringsTheImageBack()
+        {
+            using (frmEditor editor = Open(Servers.Instance))
+            {
+                PictureBox picture = Find<PictureBox>(editor, "picImage");
+                ComboBox tools = Find<ComboBox>(editor, "cboTools");
+                Find<DevComponents.DotNetBar.ColorPickerButton>(editor, "cpbColor").SelectedColor = Color.Red;
+
+                tools.SelectedIndex = 1;
+                Drag(picture, new Point(5, 5), new Point(30, 20));
+                Assert.Equal(Color.Red.ToArgb(), ((Bitmap)picture.Image).GetPixel(5, 12).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), ((Bitmap)picture.Image).GetPixel(30, 12).ToArgb());
+
+                tools.SelectedIndex = 5;
+                Drag(picture, new Point(20, 10), new Point(4, 2));
+                Assert.Equal(new Size(16, 8), picture.Image.Size);
+
+                Find<Control>(editor, "txtWidth").Text = "8";
+                Find<Control>(editor, "txtHeight").Text = "4";
+                Find<Button>(editor, "btnResize").PerformClick();
+                Assert.Equal(new Size(8, 4), picture.Image.Size);
+
+                Find<Button>(editor, "btnReset").PerformClick();
+                Assert.Equal(new Size(40, 30), picture.Image.Size);
+                Assert.Equal(Color.FromArgb(0).ToArgb(), ((Bitmap)picture.Image).GetPixel(5, 12).ToArgb());
+                editor.Close();
+            }
+        }
+
+        /// <summary>Drags over the picture with the chosen tool, as a user does.</summary>
+        private static void Drag(PictureBox picture, Point from, Point to)
+        {
+            Ui.Raise(picture, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X, from.Y, 0));
+            Ui.Raise(picture, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X, to.Y, 0));
+            Ui.Raise(picture, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X, to.Y, 0));
+        }
+
         /// <summary>Opens the editor on a new capture, as a capture with editing on does.</summary>
         private static frmEditor Open(Servers servers)
         {
