@@ -30,6 +30,8 @@ start)
         Xvfb :42 -screen 0 1280x800x24 & pids+=($!)
         export DISPLAY=:42
         sleep 1
+        # A window manager maximizes the overlay and gives the windows their close buttons.
+        openbox & pids+=($!)
         trayer --edge top --align right --widthtype request --height 24 & pids+=($!)
         # The overlay's tint and "Hide form on execution" use window opacity, which needs a compositor.
         xcompmgr & pids+=($!)
