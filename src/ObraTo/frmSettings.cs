@@ -397,7 +397,7 @@ namespace ObraTo
                                 Properties.Settings.Default.Save();
 
                                 Application.Restart();
-                                // Windows ends this process in Restart; Mono leaves it running.
+                                // On Windows this process ends once Restart has closed its windows; Mono leaves it running.
                                 Environment.Exit(0);
                             }
                             catch
