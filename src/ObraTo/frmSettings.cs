@@ -397,7 +397,8 @@ namespace ObraTo
                                 Properties.Settings.Default.Save();
 
                                 Application.Restart();
-                                // On Windows this process ends once Restart has closed its windows; Mono leaves it running.
+                                // On Windows this process ends once Restart has closed its
+                                // windows; Mono leaves it running.
                                 Environment.Exit(0);
                             }
                             catch
