@@ -52,7 +52,7 @@ namespace ObraTo
                 if (Properties.Settings.Default.lastImage.Length > 0)
                 {
                     originalImageLoc = Properties.Settings.Default.lastImage;
-                    orImage = Image.FromFile(Properties.Settings.Default.lastImage);
+                    orImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Properties.Settings.Default.lastImage)));
                     picImage.Image = orImage;
                     CheckSize();
                     canDraw = true;
@@ -238,9 +238,11 @@ namespace ObraTo
                                 isCropping = false;
                                 // Crop disposes the image it is given, so picImage.Image must be
                                 // replaced straight away and must not be used again; it returns
-                                // null when the image is not a Bitmap or the selection cannot be
-                                // cloned.
+                                // null, and leaves the image as it is, when the image is not a
+                                // Bitmap or the selection holds none of its pixels.
                                 Image pic = Crop(picImage.Image, r);
+                                if (pic == null)
+                                    break;
                                 picImage.Image = pic;
                                 if (isTooLargeForScreen == false)
                                 {
@@ -258,12 +260,19 @@ namespace ObraTo
                             default:
                                 break;
                         }
+                        p.Dispose();
                     }
                 }
+            }
+            catch (Exception ex)
+            {
+                MessageBoxEx.Show(ex.Message, "RenvoRix", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
                 cboTools.Enabled = true;
                 isDrawing = false;
             }
-            catch { }
 
         }
 
@@ -358,6 +367,7 @@ namespace ObraTo
                                 g.DrawLine(pp, e.X, e.Y, e.X + 1, e.Y);
                             }
                             g.Save();
+                            pp.Dispose();
                         }
                         picImage.Image = orImage;
                         break;
@@ -406,8 +416,11 @@ namespace ObraTo
                 txtFile.Text = loc;
                 for (int i = 0; i < 3; i++)
                 {
-                    orImage = Image.FromFile(loc);
+                    Image previous = orImage;
+                    orImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(loc)));
                     picImage.Image = orImage;
+                    if (previous != null)
+                        previous.Dispose();
                     txtHeight.Text = orImage.Height.ToString();
                     txtWidth.Text = orImage.Width.ToString();
                     originalImageLoc = loc;
@@ -455,10 +468,12 @@ namespace ObraTo
                 {
                     for (int i = 0; i < 5; i++)
                     {
-                        // Both the box and orImage are reread from disk, so every edit since
-                        // loading is discarded.
-                        picImage.Image = Image.FromFile(originalImageLoc);
-                        orImage = Image.FromFile(originalImageLoc);
+                        // orImage is reread from disk and shown, so every edit since loading is
+                        // discarded; the edited image is released.
+                        Image edited = orImage;
+                        orImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(originalImageLoc)));
+                        picImage.Image = orImage;
+                        edited.Dispose();
                         txtHeight.Text = orImage.Height.ToString();
                         txtWidth.Text = orImage.Width.ToString();
                         CheckSize();
@@ -600,10 +615,12 @@ namespace ObraTo
                         NewWidth = orImage.Width * MaxHeight / orImage.Height;
                         NewHeight = MaxHeight;
                     }
-                    // GetThumbnailImage gives a new image; the old one is not disposed here.
+                    // GetThumbnailImage gives a new image; the old one is released once the box
+                    // shows the new one.
                     Image x = orImage.GetThumbnailImage(NewWidth, NewHeight, null, IntPtr.Zero);
-                    orImage = x;
                     picImage.Image = x;
+                    orImage.Dispose();
+                    orImage = x;
                 }
             }
             catch (Exception ex)
@@ -630,15 +647,16 @@ namespace ObraTo
         }
 
         /// <summary>
-        /// Returns a new bitmap cut to the selection and disposes the source; null when the source
-        /// is not a Bitmap or the cut fails.
+        /// Returns a new bitmap cut to the part of the selection inside the image and disposes the
+        /// source; null when the source is not a Bitmap, that part is empty or the cut fails.
         /// </summary>
         private static Image Crop(Image image, System.Drawing.Rectangle selection)
         {
             try
             {
                 Bitmap bmp = image as Bitmap;
-                if (bmp != null)
+                selection.Intersect(new Rectangle(0, 0, image.Width, image.Height));
+                if (bmp != null && selection.Width > 0 && selection.Height > 0)
                 {
                     Bitmap cropBmp = bmp.Clone(selection, bmp.PixelFormat);
                     image.Dispose();
@@ -674,6 +692,7 @@ namespace ObraTo
                 }
 
                 e.Graphics.DrawRectangle(p, rec);
+                p.Dispose();
             }
             if (isDrawingPrevEll)
             {
@@ -681,6 +700,7 @@ namespace ObraTo
                 // rec starts at the raw MouseDown point and grows in MouseMove, so the ellipse
                 // preview is never scaled for a stretched picture.
                 e.Graphics.DrawEllipse(p, rec);
+                p.Dispose();
             }
             if (isDrawingLine)
             {
@@ -689,6 +709,7 @@ namespace ObraTo
                     e.Graphics.DrawLine(p, startX / 2, startY / 2, stopX, stopY);
                 else
                     e.Graphics.DrawLine(p, startX, startY, stopX, stopY);
+                p.Dispose();
             }
         }
 
@@ -778,14 +799,16 @@ namespace ObraTo
             try
             {
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-                // Only the first dropped file is used, and the extension test is case-sensitive,
-                // so ".PNG" is ignored.
-                if (Path.GetExtension(files[0]) == ".png")
+                // Only the first dropped file is used; ".PNG" counts as ".png".
+                if (string.Equals(Path.GetExtension(files[0]), ".png", StringComparison.OrdinalIgnoreCase))
                 {
                     LoadImage(files[0]);
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBoxEx.Show(ex.Message, "RenvoRix", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

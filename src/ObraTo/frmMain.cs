@@ -583,16 +583,15 @@ namespace ObraTo
             try
             {
                 string[] files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
-                // Only the first dropped file is considered. The extension test is case-sensitive,
-                // so a file ending in ".PNG" is not uploaded.
-                if (Path.GetExtension(files[0]) == ".png")
+                // Only the first dropped file is considered; ".PNG" counts as ".png".
+                if (string.Equals(Path.GetExtension(files[0]), ".png", StringComparison.OrdinalIgnoreCase))
                 {
                     new Functions().UploadObraTo(files[0]);
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBoxEx.Show(ex.Message, "MyScreen", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -281,6 +281,7 @@ namespace ObraTo
                     Math.Abs(startY - stopY));
 
                 e.Graphics.FillRectangle(brush, rec);
+                brush.Dispose();
             }
         }
 

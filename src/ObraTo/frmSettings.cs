@@ -215,7 +215,7 @@ namespace ObraTo
 
                 if (chbUploadToFTP.Checked)
                 {
-                    if (Properties.Settings.Default.FTPServer == "")
+                    if (string.IsNullOrEmpty(Functions.Decrypt(Properties.Settings.Default.FTPServer, "FTP_SERVER_KEY_PLACEHOLDER")))
                     {
                         chbUploadToFTP.Checked = false;
                     }

@@ -67,8 +67,13 @@ namespace ObraTo.Tests
                 Assert.Equal(Color.Red.ToArgb(), ((Bitmap)picture.Image).GetPixel(30, 12).ToArgb());
 
                 tools.SelectedIndex = 5;
+                Drag(picture, new Point(10, 10), new Point(10, 10));
+                Assert.Equal(new Size(40, 30), picture.Image.Size);
+                Assert.True(tools.Enabled);
                 Drag(picture, new Point(20, 10), new Point(4, 2));
                 Assert.Equal(new Size(16, 8), picture.Image.Size);
+                Drag(picture, new Point(4, 2), new Point(100, 100));
+                Assert.Equal(new Size(12, 6), picture.Image.Size);
 
                 Find<Control>(editor, "txtWidth").Text = "8";
                 Find<Control>(editor, "txtHeight").Text = "4";
@@ -78,6 +83,19 @@ namespace ObraTo.Tests
                 Find<Button>(editor, "btnReset").PerformClick();
                 Assert.Equal(new Size(40, 30), picture.Image.Size);
                 Assert.Equal(Color.FromArgb(0).ToArgb(), ((Bitmap)picture.Image).GetPixel(5, 12).ToArgb());
+
+                // A palette PNG, dropped on the editor, replaces and releases the edited image;
+                // drawing on it fails with a message and leaves the tools usable.
+                Image edited = picture.Image;
+                string palette = Path.Combine(Path.GetTempPath(), "obrato-palette-" + System.Guid.NewGuid().ToString("N") + ".png");
+                using (Bitmap indexed = new Bitmap(20, 10, System.Drawing.Imaging.PixelFormat.Format8bppIndexed))
+                    indexed.Save(palette, System.Drawing.Imaging.ImageFormat.Png);
+                Ui.Raise(editor, "OnDragDrop", new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { palette }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                Assert.Equal(new Size(20, 10), picture.Image.Size);
+                Assert.Throws<System.ArgumentException>(() => edited.Width);
+                tools.SelectedIndex = 1;
+                Assert.Single(Ui.Answering(DialogResult.OK, () => Drag(picture, new Point(2, 2), new Point(8, 6))));
+                Assert.True(tools.Enabled);
                 editor.Close();
             }
         }
