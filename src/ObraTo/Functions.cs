@@ -113,7 +113,7 @@ namespace ObraTo
                 ftpRequest.ContentLength = data.Length;
                 using (Stream stream = ftpRequest.GetRequestStream())
                     stream.Write(data, 0, data.Length);
-                ((FtpWebResponse)ftpRequest.GetResponse()).Close();
+                ftpRequest.GetResponse().Close();
 
                 if (Properties.Settings.Default.OpenFTPLink)
                     Open(link);

@@ -226,7 +226,7 @@ namespace ObraTo
                 // the automatic uploads are skipped. Uploads run only on the non-editing branch.
                 if (Properties.Settings.Default.EditBeforeUpload)
                 {
-                    Properties.Settings.Default.lastImage = location + Path.DirectorySeparatorChar + numbering + ".png"; ;
+                    Properties.Settings.Default.lastImage = location + Path.DirectorySeparatorChar + numbering + ".png";
 
                     new frmEditor().Show();
                 }
@@ -267,11 +267,8 @@ namespace ObraTo
                 if (!Properties.Settings.Default.CheckForUpdates)
                     return;
 
-                var updateClient = new WebClient();
-
-
                 var serverVersion =
-                    updateClient.DownloadString("http://updates.example/CurrentVersion.txt");
+                    new WebClient().DownloadString("http://updates.example/CurrentVersion.txt");
 
                 // Any difference from the product version shows the prompt, including when the
                 // running version is newer.
@@ -445,8 +442,7 @@ namespace ObraTo
                 // process without the normal form shutdown that would remove it.
                 canClose = true;
                 nfiTray.Visible = false;
-                Process currentProcess = Process.GetCurrentProcess();
-                currentProcess.Kill();
+                Process.GetCurrentProcess().Kill();
             }
             catch (Exception ex)
             {
@@ -484,8 +480,7 @@ namespace ObraTo
                 // The overlay opens before the main form hides, and only if none is already open.
                 if (!Properties.Settings.Default.OverlayOpen)
                 {
-                    var o = new frmOverlay();
-                    o.Show();
+                    new frmOverlay().Show();
                     if (Properties.Settings.Default.hideForm) Hide();
                 }
             }
@@ -566,8 +561,7 @@ namespace ObraTo
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            var _a = new frmAbout();
-            _a.Show();
+            new frmAbout().Show();
         }
 
         private void frmMain_DragEnter(object sender, DragEventArgs e)

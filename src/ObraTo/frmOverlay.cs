@@ -142,8 +142,7 @@ namespace ObraTo
                     // The path is stored before the editor is created and shown.
                     Properties.Settings.Default.lastImage = 
                         defaultLoc + Path.DirectorySeparatorChar + newFile + ".png";
-                    frmEditor editor = new frmEditor();
-                    editor.Show();
+                    new frmEditor().Show();
                 }
                 else
                 {

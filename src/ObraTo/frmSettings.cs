@@ -248,8 +248,7 @@ namespace ObraTo
             {
                 if (txtFTPServer.Text != "" && !txtFTPServer.Text.Contains("ftp://"))
                 {
-                    string sFTP = txtFTPServer.Text;
-                    txtFTPServer.Text = "ftp://" + sFTP;
+                    txtFTPServer.Text = "ftp://" + txtFTPServer.Text;
                 }
 
                 if (txtFTPDirectory.Text == "")
@@ -275,8 +274,7 @@ namespace ObraTo
         {
             try
             {
-                WebClient wc = new WebClient();
-                string sLatest = wc.DownloadString("http://updates.example/CurrentVersion.txt");
+                string sLatest = new WebClient().DownloadString("http://updates.example/CurrentVersion.txt");
                 lblServerVersion.Text = sLatest;
 
                 if (sLatest != Application.ProductVersion)
@@ -288,8 +286,7 @@ namespace ObraTo
                     {
                         if (Properties.Settings.Default.UpdaterOpen == false)
                         {
-                            frmUpdater frmUpdate = new frmUpdater();
-                            frmUpdate.Show();
+                            new frmUpdater().Show();
                         }
                     }
                 }
@@ -311,8 +308,7 @@ namespace ObraTo
             {
                 if (Properties.Settings.Default.UpdaterOpen == false)
                 {
-                    frmUpdater frmUpdate = new frmUpdater();
-                    frmUpdate.Show();
+                    new frmUpdater().Show();
                 }
             }
             catch (Exception ex)
@@ -333,8 +329,7 @@ namespace ObraTo
                 {
                     if (!txtFTPServer.Text.Contains("ftp://"))
                     {
-                        string sFTP = txtFTPServer.Text;
-                        txtFTPServer.Text = "ftp://" + sFTP;
+                        txtFTPServer.Text = "ftp://" + txtFTPServer.Text;
                     }
 
                     if (txtFTPDirectory.Text == "")
@@ -345,8 +340,7 @@ namespace ObraTo
                     FtpWebRequest ftpRequest = (FtpWebRequest)WebRequest.Create(new Uri(txtFTPServer.Text + "/" + txtFTPDirectory.Text + "/"));
                     ftpRequest.Credentials = new NetworkCredential(txtFTPUsername.Text, txtFTPPassword.Text);
                     ftpRequest.Method = WebRequestMethods.Ftp.ListDirectory;
-                    FtpWebResponse ftpResponse = (FtpWebResponse)ftpRequest.GetResponse();
-                    ftpResponse.Close();
+                    ftpRequest.GetResponse().Close();
 
                     MessageBoxEx.Show("The connection seems to work !", "ObraTo", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -406,8 +400,7 @@ namespace ObraTo
                                 if (Attempts == 2)
                                 {
                                     MessageBoxEx.Show("The application could not be restarted, please restart it manually.", "ObraTo", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                    Process currentProcess = Process.GetCurrentProcess();
-                                    currentProcess.Kill();
+                                    Process.GetCurrentProcess().Kill();
 
                                     break;
                                 }
