@@ -584,10 +584,10 @@ namespace ObraTo
 
         private void txtWidth_TextChanged(object sender, EventArgs e)
         {
-            int h = 1;
-            Int32.TryParse(txtWidth.Text, out h);
+            int w = 1;
+            Int32.TryParse(txtWidth.Text, out w);
             // Same rule as for height: anything that does not parse to at least 1 becomes "1".
-            if (h < 1)
+            if (w < 1)
                 txtWidth.Text = "1";
         }
 

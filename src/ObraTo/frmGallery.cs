@@ -34,8 +34,8 @@ namespace ObraTo
             try
             {
                 Point point = new Point(5, 5);
-                int num = 0;
-                int num2 = 0;
+                int column = 0;
+                int imageCount = 0;
                 // A missing folder throws here. The catch shows the message and the form stays
                 // open with no thumbnails.
                 foreach (FileInfo fileInfo in new DirectoryInfo(Properties.Settings.Default.DefaultStorageLocation).GetFiles("*.png"))
@@ -54,20 +54,21 @@ namespace ObraTo
                     };
                     pictureBox.DoubleClick += this.pic_DoubleClick;
                     this.pnlPictures.Controls.Add(pictureBox);
-                    num++;
-                    num2++;
+                    column++;
+                    imageCount++;
                     point.X += 105;
                     // Three thumbnails per row. Columns step by 105 (100 width + 5 gap) and rows
                     // by 110, so the fourth image lands at (5, 115).
-                    if (num == 3)
+                    if (column == 3)
                     {
                         point.Y += 110;
                         point.X = 5;
-                        num = 0;
+                        column = 0;
                     }
                 }
-                // num2 counts every file. num resets every row, so it cannot be used for this.
-                if (num2 == 0)
+                // imageCount counts every file. column resets every row, so it cannot be used for
+                // this.
+                if (imageCount == 0)
                 {
                     MessageBoxEx.Show("There are no pictures to be displayed !", "MyScreen", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     base.Close();

@@ -58,139 +58,133 @@ namespace ObraTo
         {
             try
             {
-                var ssKey = "";
-                var cwKey = "";
-                var sssKey = "";
+                var screenshotKey = "";
+                var webcamKey = "";
+                var windowKey = "";
 
-                var ssIndex = Properties.Settings.Default.HotKey;
-
-                switch (ssIndex)
+                switch (Properties.Settings.Default.HotKey)
                 {
                     case 0:
-                        ssKey = "F2";
+                        screenshotKey = "F2";
                         break;
                     case 1:
-                        ssKey = "F3";
+                        screenshotKey = "F3";
                         break;
                     case 2:
-                        ssKey = "F4";
+                        screenshotKey = "F4";
                         break;
                     case 3:
-                        ssKey = "F5";
+                        screenshotKey = "F5";
                         break;
                     case 4:
-                        ssKey = "F6";
+                        screenshotKey = "F6";
                         break;
                     case 5:
-                        ssKey = "F7";
+                        screenshotKey = "F7";
                         break;
                     case 6:
-                        ssKey = "F8";
+                        screenshotKey = "F8";
                         break;
                     case 7:
-                        ssKey = "F9";
+                        screenshotKey = "F9";
                         break;
                     case 8:
-                        ssKey = "F10";
+                        screenshotKey = "F10";
                         break;
                     case 9:
-                        ssKey = "F11";
+                        screenshotKey = "F11";
                         break;
                     case 10:
-                        ssKey = "F12";
+                        screenshotKey = "F12";
                         break;
                 }
 
-                var cwIndex = Properties.Settings.Default.WebcamHotkey;
-
-                switch (cwIndex)
+                switch (Properties.Settings.Default.WebcamHotkey)
                 {
                     case 0:
-                        cwKey = "F2";
+                        webcamKey = "F2";
                         break;
                     case 1:
-                        cwKey = "F3";
+                        webcamKey = "F3";
                         break;
                     case 2:
-                        cwKey = "F4";
+                        webcamKey = "F4";
                         break;
                     case 3:
-                        cwKey = "F5";
+                        webcamKey = "F5";
                         break;
                     case 4:
-                        cwKey = "F6";
+                        webcamKey = "F6";
                         break;
                     case 5:
-                        cwKey = "F7";
+                        webcamKey = "F7";
                         break;
                     case 6:
-                        cwKey = "F8";
+                        webcamKey = "F8";
                         break;
                     case 7:
-                        cwKey = "F9";
+                        webcamKey = "F9";
                         break;
                     case 8:
-                        cwKey = "F10";
+                        webcamKey = "F10";
                         break;
                     case 9:
-                        cwKey = "F11";
+                        webcamKey = "F11";
                         break;
                     case 10:
-                        cwKey = "F12";
+                        webcamKey = "F12";
                         break;
                 }
 
-                var sssIndex = Properties.Settings.Default.WindowHotkey;
-
-                switch (sssIndex)
+                switch (Properties.Settings.Default.WindowHotkey)
                 {
                     case 0:
-                        sssKey = "F2";
+                        windowKey = "F2";
                         break;
                     case 1:
-                        sssKey = "F3";
+                        windowKey = "F3";
                         break;
                     case 2:
-                        sssKey = "F4";
+                        windowKey = "F4";
                         break;
                     case 3:
-                        sssKey = "F5";
+                        windowKey = "F5";
                         break;
                     case 4:
-                        sssKey = "F6";
+                        windowKey = "F6";
                         break;
                     case 5:
-                        sssKey = "F7";
+                        windowKey = "F7";
                         break;
                     case 6:
-                        sssKey = "F8";
+                        windowKey = "F8";
                         break;
                     case 7:
-                        sssKey = "F9";
+                        windowKey = "F9";
                         break;
                     case 8:
-                        sssKey = "F10";
+                        windowKey = "F10";
                         break;
                     case 9:
-                        sssKey = "F11";
+                        windowKey = "F11";
                         break;
                     case 10:
-                        sssKey = "F12";
+                        windowKey = "F12";
                         break;
                 }
 
                 // The key is compared by its enum name, so Keys.F5 gives "F5", which is the key
                 // for setting index 3. If two settings share a key, every matching action runs, in
                 // the order screenshot, webcam, window.
-                var takeSS = Convert.ToString(e.KeyCode);
+                var pressedKey = Convert.ToString(e.KeyCode);
 
-                if (takeSS == ssKey)
+                if (pressedKey == screenshotKey)
                     TakeScreenshot();
 
-                if (takeSS == cwKey)
+                if (pressedKey == webcamKey)
                     CaptureWebcam();
 
-                if (takeSS == sssKey)
+                if (pressedKey == windowKey)
                     CapWindow();
             }
             catch

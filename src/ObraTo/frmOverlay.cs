@@ -12,8 +12,8 @@ namespace ObraTo
 {
     public class frmOverlay : Form
     {
-        Point x2 = new Point();
-        Point x = new Point();
+        Point lblInfoLocation = new Point();
+        Point lblSizeLocation = new Point();
         bool isDrawingRec;
         Rectangle rec;
         int startX;
@@ -217,22 +217,22 @@ namespace ObraTo
                 if (isDrawingRec)
                 {
                     // update rec position
-                    x.X = rec.Location.X;
+                    lblSizeLocation.X = rec.Location.X;
 
                     // The label sits 20 px above the rectangle unless that would put it at or
                     // above the top edge.
                     if (rec.Location.Y - 20 <= 0)
                     {
-                        x.Y = rec.Location.Y;
+                        lblSizeLocation.Y = rec.Location.Y;
                     }
                     else
                     {
-                        x.Y = rec.Location.Y - 20;
+                        lblSizeLocation.Y = rec.Location.Y - 20;
                     }
 
                     // rec is the one from the last Paint, so the label and size text trail the
                     // cursor by one move.
-                    lblSize.Location = x;
+                    lblSize.Location = lblSizeLocation;
 
                     stopX = e.X;
                     stopY = e.Y;
@@ -242,9 +242,9 @@ namespace ObraTo
                 else
                 {
                     // update lblInfo
-                    x2.X = e.X;
-                    x2.Y = e.Y + 10;
-                    lblInfo.Location = x2;
+                    lblInfoLocation.X = e.X;
+                    lblInfoLocation.Y = e.Y + 10;
+                    lblInfo.Location = lblInfoLocation;
                 }
             }
         }
