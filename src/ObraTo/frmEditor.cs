@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using DevComponents.DotNetBar;
-using AForge;
 
 namespace ObraTo
 {  
@@ -601,8 +600,6 @@ namespace ObraTo
             {
                 for (int i = 0; i < 3; i++)
                 {
-                    orImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
-                    orImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
                     if (OnlyResizeIfWider)
                         if (orImage.Width <= NewWidth)
                             NewWidth = orImage.Width;
@@ -617,10 +614,10 @@ namespace ObraTo
                     }
                     // GetThumbnailImage gives a new image; the old one is released once the box
                     // shows the new one.
-                    Image x = orImage.GetThumbnailImage(NewWidth, NewHeight, null, IntPtr.Zero);
-                    picImage.Image = x;
+                    Image resized = orImage.GetThumbnailImage(NewWidth, NewHeight, null, IntPtr.Zero);
+                    picImage.Image = resized;
                     orImage.Dispose();
-                    orImage = x;
+                    orImage = resized;
                 }
             }
             catch (Exception ex)
